@@ -53,13 +53,91 @@ namespace Quatato.AlertLib.Tests
         }
 
         [Fact]
-        public void ChangeAlertTypeTurnsAWarningIntoASuccess ()
+        public void PressesReachTheirListenersWithTheDialogThatWasBuilt ()
         {
-            var dialog = new KAlertDialog (context, AlertTypes.Warning);
+            KAlertDialog confirmed = null;
+            var cancel = new CancelRecorder ();
+            var dialog = new KAlertDialog (context, AlertTypes.Warning)
+                .SetConfirmClickListener (new KAlertDialog.SweetClickListener (d => confirmed = d))
+                .SetCancelClickListener (cancel);
+            dialog.Show ();
 
-            dialog.ChangeAlertType (AlertTypes.Success);
+            Assert.True (dialog.FindViewById (com.quatato.alert.R.id.confirm_button).PerformClick ());
+            Assert.True (dialog.FindViewById (com.quatato.alert.R.id.cancel_button).PerformClick ());
+
+            Assert.Same (dialog, confirmed);
+            Assert.Same (dialog, cancel.Clicked);
+            Assert.True (dialog.IsShowing);
+        }
+
+        // An app's own listener, as an app may write one instead of SweetClickListener.
+        class CancelRecorder : Java.Lang.Object, KAlertDialog.IOnSweetClickListener
+        {
+            public KAlertDialog Clicked;
+
+            public void OnClick (KAlertDialog kAlertDialog)
+            {
+                Clicked = kAlertDialog;
+            }
+        }
+
+        [Fact]
+        public void WithoutAListenerConfirmDismissesAndCancelCancels ()
+        {
+            foreach (var button in new [] { com.quatato.alert.R.id.confirm_button, com.quatato.alert.R.id.cancel_button }) {
+                var dialog = new KAlertDialog (context, AlertTypes.Error);
+                dialog.Show ();
+
+                dialog.FindViewById (button).PerformClick ();
+
+                Assert.False (dialog.IsShowing);
+            }
+        }
+
+        [Fact]
+        public void SweetClickListenerWithANullActionIgnoresThePress ()
+        {
+            var dialog = new KAlertDialog (context, AlertTypes.Warning).SetConfirmClickListener (new KAlertDialog.SweetClickListener (null));
+            dialog.Show ();
+
+            dialog.FindViewById (com.quatato.alert.R.id.confirm_button).PerformClick ();
+
+            Assert.True (dialog.IsShowing);
+        }
+
+        [Fact]
+        public void ConfirmListenerTurnsTheShownWarningIntoASuccess ()
+        {
+            var dialog = new KAlertDialog (context, AlertTypes.Warning).SetTitleText ("Delete?");
+            dialog.SetConfirmClickListener (new KAlertDialog.SweetClickListener (d => {
+                d.SetTitleText ("Deleted!").SetContentText ("The file is gone");
+                d.ChangeAlertType (AlertTypes.Success);
+            }));
+            dialog.Show ();
+
+            dialog.FindViewById (com.quatato.alert.R.id.confirm_button).PerformClick ();
 
             Assert.Equal (AlertTypes.Success, dialog.AlertType);
+            Assert.Equal ("Deleted!", dialog.TitleText);
+            Assert.Equal ("The file is gone", dialog.ContentText);
+            Assert.True (dialog.IsShowing);
+        }
+
+        [Fact]
+        public void DismissWithAnimationClosesTheDialogFromCode ()
+        {
+            foreach (var fromCancel in new bool? [] { null, true }) {
+                var dialog = new KAlertDialog (context, AlertTypes.Success);
+                dialog.Show ();
+                Assert.True (dialog.IsShowing);
+
+                if (fromCancel == null)
+                    dialog.DismissWithAnimation ();
+                else
+                    dialog.DismissWithAnimation (true);
+
+                Assert.False (dialog.IsShowing);
+            }
         }
 
         [Fact]
