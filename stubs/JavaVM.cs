@@ -126,12 +126,13 @@ namespace Android.Runtime
         static object CallManaged (Java.Lang.Object peer, string name, string signature, object[] args)
         {
             var type = peer.GetType ();
-            var registered = type.GetInterfaces ().Prepend (type)
+            var (method, register) = type.GetInterfaces ().Prepend (type)
                 .SelectMany (t => t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
-                .First (m => m.GetCustomAttribute<RegisterAttribute> () is RegisterAttribute r && r.Name == name && r.Signature == signature);
+                .Select (m => (m, m.GetCustomAttribute<RegisterAttribute> ()))
+                .First (r => r.Item2?.Name == name && r.Item2.Signature == signature);
             // The connector is "Handler:Namespace.Type/Nested, Assembly", or "Handler" on the declaring type.
-            var connector = registered.GetCustomAttribute<RegisterAttribute> ().Connector.Split (':', 2);
-            var handlerType = connector.Length == 2 ? Type.GetType (connector [1].Replace ('/', '+'), true) : registered.DeclaringType;
+            var connector = register.Connector.Split (':', 2);
+            var handlerType = connector.Length == 2 ? Type.GetType (connector [1].Replace ('/', '+'), true) : method.DeclaringType;
             var handler = (Delegate) handlerType.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
 
             var types = ParameterTypes (signature);
