@@ -37,14 +37,14 @@ namespace Quatato.AlertLib
         {
             // A non-zero handle here means the runtime is building this peer around an existing
             // Java object, so a second Java instance must not be created.
-            if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+            if (Handle != IntPtr.Zero)
                 return;
 
             // Java construction is split into start and finish so the handle is attached to this
             // managed object before Java code that calls overridden methods can run.
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-            __args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-            var __r_constructor_0_Landroid_content_Context_ = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", ((object) this).GetType (), __args);
+            __args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
+            var __r_constructor_0_Landroid_content_Context_ = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args);
             // The local reference from creation is handed to this object, which keeps its own
             // reference and releases the local one, so it must not be deleted here.
             SetHandle (__r_constructor_0_Landroid_content_Context_.Handle, JniHandleOwnership.TransferLocalRef);
@@ -60,15 +60,15 @@ namespace Quatato.AlertLib
         {
             // A non-zero handle means this peer wraps an existing Java object, so no second Java
             // instance is created.
-            if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+            if (Handle != IntPtr.Zero)
                 return;
 
             JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-            __args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+            __args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
             // The alert type crosses to Java as its plain integer value, so the enum values must
             // stay equal to the Java constants.
             __args [1] = new JniArgumentValue ((int) alertType);
-            var __r_constructor_1_Landroid_content_Context_I = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;I)V", ((object) this).GetType (), __args);
+            var __r_constructor_1_Landroid_content_Context_I = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;I)V", GetType (), __args);
             SetHandle (__r_constructor_1_Landroid_content_Context_I.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;I)V", this, __args);
             // Keeps the context reachable until the Java constructor has finished with its handle.
@@ -410,7 +410,7 @@ namespace Quatato.AlertLib
             const string __id = "onClick.(Landroid/view/View;)V";
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             // A null view is sent to Java as a null reference, not as an error.
-            __args [0] = new JniArgumentValue ((v == null) ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
+            __args [0] = new JniArgumentValue ((v == null) ? IntPtr.Zero : v.Handle);
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             // Keeps the view wrapper alive until the Java call has returned, because only its raw
             // handle was passed.
@@ -768,7 +768,7 @@ namespace Quatato.AlertLib
             {
                 // The class of the object comes back as a local reference; it is made global so it
                 // outlives this call, then the local one is freed.
-                IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+                IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
                 this.class_ref = JNIEnv.NewGlobalRef (local_ref);
                 JNIEnv.DeleteLocalRef (local_ref);
             }
@@ -802,8 +802,8 @@ namespace Quatato.AlertLib
                     id_onClick_Lcom_quatato_alert_KAlertDialog_ = JNIEnv.GetMethodID (class_ref, "onClick", "(Lcom/quatato/alert/KAlertDialog;)V");
                 JValue* __args = stackalloc JValue [1];
                 // A null dialog is passed to Java as a null reference.
-                __args [0] = new JValue (kAlertDialog == null ? IntPtr.Zero : ((global::Java.Lang.Object) kAlertDialog).Handle);
-                JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onClick_Lcom_quatato_alert_KAlertDialog_, __args);
+                __args [0] = new JValue (kAlertDialog == null ? IntPtr.Zero : kAlertDialog.Handle);
+                JNIEnv.CallVoidMethod (Handle, id_onClick_Lcom_quatato_alert_KAlertDialog_, __args);
             }
 
             internal static new readonly JniPeerMembers _members = new JniPeerMembers ("com/quatato/alert/KAlertDialog$OnSweetClickListener", typeof (IOnSweetClickListenerInvoker));
@@ -824,7 +824,7 @@ namespace Quatato.AlertLib
             {
                 // Finishes the Java side only after the handle has been attached, so the Java
                 // object has its managed peer before this constructor returns.
-                JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+                JNIEnv.FinishCreateInstance (Handle, "()V");
                 this.sender = sender;
             }
 
