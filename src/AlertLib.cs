@@ -44,10 +44,10 @@ namespace Quatato.AlertLib
             // managed object before Java code that calls overridden methods can run.
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
-            var __r_constructor_0_Landroid_content_Context_ = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args);
+            var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args);
             // The local reference from creation is handed to this object, which keeps its own
             // reference and releases the local one, so it must not be deleted here.
-            SetHandle (__r_constructor_0_Landroid_content_Context_.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;)V", this, __args);
             // Keeps the context alive until the Java constructor returns; only its raw handle was
             // passed, so without this the managed wrapper could be collected during the call.
@@ -68,8 +68,8 @@ namespace Quatato.AlertLib
             // The alert type crosses to Java as its plain integer value, so the enum values must
             // stay equal to the Java constants.
             __args [1] = new JniArgumentValue ((int) alertType);
-            var __r_constructor_1_Landroid_content_Context_I = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;I)V", GetType (), __args);
-            SetHandle (__r_constructor_1_Landroid_content_Context_I.Handle, JniHandleOwnership.TransferLocalRef);
+            var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;I)V", GetType (), __args);
+            SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;I)V", this, __args);
             // Keeps the context reachable until the Java constructor has finished with its handle.
             GC.KeepAlive (context);
