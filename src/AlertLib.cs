@@ -484,8 +484,7 @@ namespace Quatato.AlertLib
                 const string __id = "setCancelText.(Ljava/lang/String;)Lcom/quatato/alert/KAlertDialog;";
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (native_text);
-                var __rm = global::Java.Lang.Object.GetObject<global::Quatato.AlertLib.KAlertDialog> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-                return __rm;
+                return global::Java.Lang.Object.GetObject<global::Quatato.AlertLib.KAlertDialog> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 // The local reference is deleted even on an exception, so repeated calls do not
                 // fill the JNI local reference table.
@@ -553,8 +552,7 @@ namespace Quatato.AlertLib
                 const string __id = "setConfirmText.(Ljava/lang/String;)Lcom/quatato/alert/KAlertDialog;";
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (native_text);
-                var __rm = global::Java.Lang.Object.GetObject<global::Quatato.AlertLib.KAlertDialog> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-                return __rm;
+                return global::Java.Lang.Object.GetObject<global::Quatato.AlertLib.KAlertDialog> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 JNIEnv.DeleteLocalRef (native_text);
             }
@@ -588,8 +586,7 @@ namespace Quatato.AlertLib
                 const string __id = "setContentText.(Ljava/lang/String;)Lcom/quatato/alert/KAlertDialog;";
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (native_text);
-                var __rm = global::Java.Lang.Object.GetObject<global::Quatato.AlertLib.KAlertDialog> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-                return __rm;
+                return global::Java.Lang.Object.GetObject<global::Quatato.AlertLib.KAlertDialog> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 JNIEnv.DeleteLocalRef (native_text);
             }
@@ -654,8 +651,7 @@ namespace Quatato.AlertLib
                 const string __id = "setTitleText.(Ljava/lang/String;)Lcom/quatato/alert/KAlertDialog;";
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (native_text);
-                var __rm = global::Java.Lang.Object.GetObject<global::Quatato.AlertLib.KAlertDialog> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-                return __rm;
+                return global::Java.Lang.Object.GetObject<global::Quatato.AlertLib.KAlertDialog> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 JNIEnv.DeleteLocalRef (native_text);
             }
